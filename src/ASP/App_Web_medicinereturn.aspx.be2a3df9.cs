@@ -1,0 +1,296 @@
+namespace ASP {
+    using System.Diagnostics;
+    using System.Web;
+    using System.Web.Caching;
+    using System.Web.Compilation;
+    using System.Web.DynamicData;
+    using System.Web.HtmlControls;
+    using System.Web.Profile;
+    using System.Web.Security;
+    using System.Web.SessionState;
+    using System.Web.UI;
+    using System.Web.UI.HtmlControls;
+    using System.Web.UI.WebControls;
+    using System.Web.UI.WebControls.WebParts;
+    
+    
+    public partial class pharmacy_medicinereturn_aspx : global::Pharmacy_MedicineReturn {
+        
+        /// <summary>
+        /// Each builder method creates one AsyncPostBackTrigger bound to a control ID and an event
+        /// name.
+        /// </summary>
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.AsyncPostBackTrigger @__BuildControl__control172() {
+            System.Web.UI.AsyncPostBackTrigger @__ctrl;
+            @__ctrl = new System.Web.UI.AsyncPostBackTrigger();
+            @__ctrl.ControlID = "btPtDetails";
+            // The EventName has to match an event the control actually raises. HTML buttons raise
+            // ServerClick and server Buttons raise Click, so switching a control between the two
+            // kinds means changing this string as well.
+            @__ctrl.EventName = "ServerClick";
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.AsyncPostBackTrigger @__BuildControl__control173() {
+            System.Web.UI.AsyncPostBackTrigger @__ctrl;
+            @__ctrl = new System.Web.UI.AsyncPostBackTrigger();
+            @__ctrl.ControlID = "btPtBillSearch";
+            // btPtBillSearch and btOK use Click because they raise the server Button event. The
+            // other triggers use ServerClick for HTML buttons.
+            @__ctrl.EventName = "Click";
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.AsyncPostBackTrigger @__BuildControl__control174() {
+            System.Web.UI.AsyncPostBackTrigger @__ctrl;
+            @__ctrl = new System.Web.UI.AsyncPostBackTrigger();
+            @__ctrl.ControlID = "btbill";
+            @__ctrl.EventName = "ServerClick";
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.AsyncPostBackTrigger @__BuildControl__control175() {
+            System.Web.UI.AsyncPostBackTrigger @__ctrl;
+            @__ctrl = new System.Web.UI.AsyncPostBackTrigger();
+            @__ctrl.ControlID = "btOK";
+            @__ctrl.EventName = "Click";
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.AsyncPostBackTrigger @__BuildControl__control176() {
+            System.Web.UI.AsyncPostBackTrigger @__ctrl;
+            @__ctrl = new System.Web.UI.AsyncPostBackTrigger();
+            @__ctrl.ControlID = "btAmount";
+            @__ctrl.EventName = "ServerClick";
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.AsyncPostBackTrigger @__BuildControl__control177() {
+            System.Web.UI.AsyncPostBackTrigger @__ctrl;
+            @__ctrl = new System.Web.UI.AsyncPostBackTrigger();
+            @__ctrl.ControlID = "btpayment";
+            @__ctrl.EventName = "ServerClick";
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.AsyncPostBackTrigger @__BuildControl__control178() {
+            System.Web.UI.AsyncPostBackTrigger @__ctrl;
+            @__ctrl = new System.Web.UI.AsyncPostBackTrigger();
+            @__ctrl.ControlID = "btdelretrn";
+            @__ctrl.EventName = "ServerClick";
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.AsyncPostBackTrigger @__BuildControl__control179() {
+            System.Web.UI.AsyncPostBackTrigger @__ctrl;
+            @__ctrl = new System.Web.UI.AsyncPostBackTrigger();
+            @__ctrl.ControlID = "btValid";
+            @__ctrl.EventName = "ServerClick";
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.AsyncPostBackTrigger @__BuildControl__control180() {
+            System.Web.UI.AsyncPostBackTrigger @__ctrl;
+            @__ctrl = new System.Web.UI.AsyncPostBackTrigger();
+            @__ctrl.ControlID = "btDaveMedRet";
+            @__ctrl.EventName = "ServerClick";
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.AsyncPostBackTrigger @__BuildControl__control181() {
+            System.Web.UI.AsyncPostBackTrigger @__ctrl;
+            @__ctrl = new System.Web.UI.AsyncPostBackTrigger();
+            @__ctrl.ControlID = "btClearGrid";
+            @__ctrl.EventName = "ServerClick";
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.AsyncPostBackTrigger @__BuildControl__control182() {
+            System.Web.UI.AsyncPostBackTrigger @__ctrl;
+            @__ctrl = new System.Web.UI.AsyncPostBackTrigger();
+            @__ctrl.ControlID = "btnDisplay";
+            @__ctrl.EventName = "ServerClick";
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.AsyncPostBackTrigger @__BuildControl__control183() {
+            System.Web.UI.AsyncPostBackTrigger @__ctrl;
+            @__ctrl = new System.Web.UI.AsyncPostBackTrigger();
+            @__ctrl.ControlID = "BtnAccept";
+            @__ctrl.EventName = "ServerClick";
+            return @__ctrl;
+        }
+        
+        /// <summary>
+        /// Adds one asynchronous trigger for each button that must refresh the update panel. Each
+        /// ControlID is resolved when the page renders, so renaming a button in the markup without
+        /// changing its ID here breaks the partial refresh for that button.
+        /// </summary>
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void @__BuildControl__control171(System.Web.UI.UpdatePanelTriggerCollection @__ctrl) {
+            System.Web.UI.AsyncPostBackTrigger @__ctrl_control172 = this.@__BuildControl__control172();
+            @__ctrl.Add(((System.Web.UI.UpdatePanelTrigger)(@__ctrl_control172)));
+            System.Web.UI.AsyncPostBackTrigger @__ctrl_control173 = this.@__BuildControl__control173();
+            @__ctrl.Add(((System.Web.UI.UpdatePanelTrigger)(@__ctrl_control173)));
+            System.Web.UI.AsyncPostBackTrigger @__ctrl_control174 = this.@__BuildControl__control174();
+            @__ctrl.Add(((System.Web.UI.UpdatePanelTrigger)(@__ctrl_control174)));
+            System.Web.UI.AsyncPostBackTrigger @__ctrl_control175 = this.@__BuildControl__control175();
+            @__ctrl.Add(((System.Web.UI.UpdatePanelTrigger)(@__ctrl_control175)));
+            System.Web.UI.AsyncPostBackTrigger @__ctrl_control176 = this.@__BuildControl__control176();
+            @__ctrl.Add(((System.Web.UI.UpdatePanelTrigger)(@__ctrl_control176)));
+            System.Web.UI.AsyncPostBackTrigger @__ctrl_control177 = this.@__BuildControl__control177();
+            @__ctrl.Add(((System.Web.UI.UpdatePanelTrigger)(@__ctrl_control177)));
+            System.Web.UI.AsyncPostBackTrigger @__ctrl_control178 = this.@__BuildControl__control178();
+            @__ctrl.Add(((System.Web.UI.UpdatePanelTrigger)(@__ctrl_control178)));
+            System.Web.UI.AsyncPostBackTrigger @__ctrl_control179 = this.@__BuildControl__control179();
+            @__ctrl.Add(((System.Web.UI.UpdatePanelTrigger)(@__ctrl_control179)));
+            System.Web.UI.AsyncPostBackTrigger @__ctrl_control180 = this.@__BuildControl__control180();
+            @__ctrl.Add(((System.Web.UI.UpdatePanelTrigger)(@__ctrl_control180)));
+            System.Web.UI.AsyncPostBackTrigger @__ctrl_control181 = this.@__BuildControl__control181();
+            @__ctrl.Add(((System.Web.UI.UpdatePanelTrigger)(@__ctrl_control181)));
+            System.Web.UI.AsyncPostBackTrigger @__ctrl_control182 = this.@__BuildControl__control182();
+            @__ctrl.Add(((System.Web.UI.UpdatePanelTrigger)(@__ctrl_control182)));
+            System.Web.UI.AsyncPostBackTrigger @__ctrl_control183 = this.@__BuildControl__control183();
+            @__ctrl.Add(((System.Web.UI.UpdatePanelTrigger)(@__ctrl_control183)));
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.UpdatePanel @__BuildControlUpdatePanel1() {
+            System.Web.UI.UpdatePanel @__ctrl;
+            @__ctrl = new System.Web.UI.UpdatePanel();
+            // The panel is stored in the UpdatePanel1 field before it is configured, so the
+            // code-behind can refer to it by that field.
+            this.UpdatePanel1 = @__ctrl;
+            // The panel content is built from a template delegate, so controls inside the panel
+            // are created when the template is instantiated, not here.
+            @__ctrl.ContentTemplate = new System.Web.UI.CompiledTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.@__BuildControl__control11));
+            @__ctrl.ID = "UpdatePanel1";
+            ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("style", "width: 100%; height: 100%; box-sizing: border-box;");
+            // Registers the button triggers so that those postbacks refresh only UpdatePanel1,
+            // even though the buttons may sit outside the panel. A button missing from this list
+            // causes a full page postback, which reloads the whole form.
+            this.@__BuildControl__control171(@__ctrl.Triggers);
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.HtmlControls.HtmlForm @__BuildControlform1() {
+            System.Web.UI.HtmlControls.HtmlForm @__ctrl;
+            @__ctrl = new System.Web.UI.HtmlControls.HtmlForm();
+            // The form is stored in the form1 field so the base class can reach it.
+            this.form1 = @__ctrl;
+            @__ctrl.ID = "form1";
+            System.Web.UI.ScriptManager @__ctrl1;
+            System.Web.UI.UpdateProgress @__ctrl2;
+            System.Web.UI.UpdatePanel @__ctrl3;
+            // Children are added through the parser accessor in markup order. That order becomes
+            // the render order, so ScriptManager1 comes before the UpdateProgress and UpdatePanel
+            // that depend on it.
+            System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n    "));
+            // The ScriptManager must be in the form ahead of any UpdatePanel. Otherwise the panel
+            // throws during initialization, because it needs a ScriptManager on the page.
+            @__ctrl1 = this.@__BuildControlScriptManager1();
+            @__parser.AddParsedSubObject(@__ctrl1);
+            // SummaryDiv has a fixed height of 536px plus a 31px top margin. Content taller than
+            // this is not enlarged by the div.
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n    <div id=\"SummaryDiv\" style=\"width: 100%; height: 536px; margin-top: 31px; pa" +
+                        "dding: 2px;\r\n        box-sizing: border-box; border: 1px solid lightgray;\">\r" +
+                        "\n        "));
+            @__ctrl2 = this.@__BuildControlupdateProgress1();
+            @__parser.AddParsedSubObject(@__ctrl2);
+            // The static markup between the progress indicator and the panel comes from the string
+            // resource at this offset and length. The offsets only match the resource pointer set
+            // in FrameworkInitialize, so that pointer must be set before the tree is built.
+            @__parser.AddParsedSubObject(this.CreateResourceBasedLiteralControl(100063, 266, true));
+            @__ctrl3 = this.@__BuildControlUpdatePanel1();
+            @__parser.AddParsedSubObject(@__ctrl3);
+            @__parser.AddParsedSubObject(this.CreateResourceBasedLiteralControl(100329, 459, true));
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void @__BuildControlTree(ASP.pharmacy_medicinereturn_aspx @__ctrl) {
+            // Culture is set before any control is created, so parsing and formatting of amounts
+            // and dates during the build use the culture chosen for the request.
+            this.InitializeCulture();
+            System.Web.UI.HtmlControls.HtmlHead @__ctrl1;
+            System.Web.UI.HtmlControls.HtmlForm @__ctrl2;
+            System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            // This is the page prologue written before the head. The XHTML Transitional doctype
+            // sets the browser rendering mode that the page layout relies on.
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n\r\n<!DOCTYPE html PUBLIC \"-//W3C//DTD XHTML 1.0 Transitional//EN\" \"http:/" +
+                        "/www.w3.org/TR/xhtml1/DTD/xhtml1-transitional.dtd\">\r\n<html xmlns=\"http://ww" +
+                        "w.w3.org/1999/xhtml\">\r\n"));
+            @__ctrl1 = this.@__BuildControlHead1();
+            @__parser.AddParsedSubObject(@__ctrl1);
+            @__parser.AddParsedSubObject(this.CreateResourceBasedLiteralControl(100788, 496, true));
+            @__ctrl2 = this.@__BuildControlform1();
+            @__parser.AddParsedSubObject(@__ctrl2);
+            // The closing body tag is emitted after the form. The opening tag and the remaining
+            // markup come from the resource literal added before the form.
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n</body>\r\n"));
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        protected override void FrameworkInitialize() {
+            base.FrameworkInitialize();
+            // The resource pointer must be set before BuildControlTree, because every
+            // resource-based literal reads from it.
+            this.SetStringResourcePointer(@__stringResource, 0);
+            this.@__BuildControlTree(this);
+            this.AddWrappedFileDependencies(@__fileDependencies);
+            // Input validation runs after the control tree has been built, so the posted values
+            // read during the page lifecycle are checked for markup-like content. If validation
+            // fails, the request throws instead of loading.
+            Request.ValidateInput();
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public override int GetTypeHashCode() {
+            // The framework compares this value to detect a change in the page type. It must stay
+            // constant for this compiled page.
+            return 1464982272;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public override void ProcessRequest(System.Web.HttpContext context) {
+            base.ProcessRequest(context);
+        }
+    }
+}
+
+namespace __ASP {
+    using __ASP;
+    
+    
+    /// <summary>
+    /// This factory creates page instances without reflection. The private constructor stops
+    /// anything from instantiating the factory itself.
+    /// </summary>
+    internal class FastObjectFactory_app_web_medicinereturn_aspx_be2a3df9 {
+        
+        private FastObjectFactory_app_web_medicinereturn_aspx_be2a3df9() {
+        }
+        
+        /// <summary>
+        /// Each call returns a new page instance, so no state is shared between requests.
+        /// </summary>
+        public static object Create_ASP_pharmacy_medicinereturn_aspx() {
+            ASP.pharmacy_medicinereturn_aspx @__o = new ASP.pharmacy_medicinereturn_aspx();
+            return @__o;
+        }
+    }
+}

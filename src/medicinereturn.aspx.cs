@@ -23,6 +23,8 @@ public partial class Pharmacy_MedicineReturn : System.Web.UI.Page
     DataTable dt1 = null;
     DataTable dt2 = null;
     string sunitofmsr;
+    static string constr = System.Configuration.ConfigurationManager.ConnectionStrings["constr"].ConnectionString;
+    static string UPSTORE = System.Configuration.ConfigurationManager.AppSettings["UPSTORE"];
 
     protected void Page_Load(object sender, EventArgs e)
     {
@@ -30,6 +32,7 @@ public partial class Pharmacy_MedicineReturn : System.Web.UI.Page
         if (!IsPostBack)
         {
             this.LoadHospital();
+            this.LoadSuppliers();
             this.LoadDoctor();
 
             SetFormPermissions();
@@ -68,7 +71,7 @@ public partial class Pharmacy_MedicineReturn : System.Web.UI.Page
 
     protected void LoadSuppliers()
     {
-        string strsql = "SELECT phs_code,phs_name from pharmacy_supplier_mast where hos_id = " + ddlHospital.SelectedValue + "" +
+        string strsql = "SELECT phs_code,phs_name from pharmacy_supplier_mast where hos_id = " + ddlHospital.SelectedValue + " " +
                         "and blacklisted = 0 and hic_code ='" + (string)Session["General_Code"] + "' order by phs_name;";
         ds = objBal.FillDataSetSA(strsql, "pp");
         ddlSupplier.DataSource = ds.Tables[0];
@@ -119,7 +122,7 @@ public partial class Pharmacy_MedicineReturn : System.Web.UI.Page
         if (activeflage == "1")
         {
 
-            for (var i = 0; i <= mode.Length; i = i + 11)
+            for (var i = 0; i < mode.Length; i = i + 11)
             {
 
                 if (mode == "" || activeflage == "")
@@ -146,7 +149,7 @@ public partial class Pharmacy_MedicineReturn : System.Web.UI.Page
         else
         {
 
-            for (var i = 0; i <= mode.Length; i = i + 11)
+            for (var i = 0; i < mode.Length; i = i + 11)
             {
 
                 if (mode == "" || activeflage == "")
@@ -168,7 +171,7 @@ public partial class Pharmacy_MedicineReturn : System.Web.UI.Page
 
             }
 
-            patsql = "SELECT distinct [BM_NO] as [BM_NO],open_ip_no,[BMD_DATE],PT_NO,[BMC_SLNO],phm_code,PHM_MNAME FROM bl_medicine_sales_return_charge_details A,pharmacy_medicine_mast D,bl_medicine_sales_return M WHERE bmr_no in (" + cacr + ") AND M.bmr_act_slno=bmc_slno AND D.PHM_CODE=A.phc_code AND bmr_Active=1; ORDER BY [BMD_DATE],[BM_NO],phm_code";
+            patsql = "SELECT distinct [BM_NO] as [BM_NO],open_ip_no,[BMD_DATE],PT_NO,[BMC_SLNO],phm_code,PHM_MNAME FROM bl_medicine_sales_return_charge_details A,pharmacy_medicine_mast D,bl_medicine_sales_return M WHERE bmr_no in (" + cacr + ") AND M.bmr_act_slno=bmc_slno AND D.PHM_CODE=A.phc_code AND bmr_Active=1 ORDER BY [BMD_DATE],[BM_NO],phm_code";
         }
 
         return new DIMSBAL.BAL().BusinessProceduresSA(patsql);

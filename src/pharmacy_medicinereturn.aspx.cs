@@ -6,4 +6,37 @@ using System.Web.UI.WebControls.WebParts;
 using System.Web.UI.HtmlControls;
 public partial class Pharmacy_MedicineReturn : System.Web.UI.Page
 {
+    protected global::System.Web.UI.HtmlControls.HtmlHead Head1;
+    protected global::System.Web.UI.HtmlControls.HtmlForm form1;
+    protected global::System.Web.UI.ScriptManager ScriptManager1;
+    protected global::System.Web.UI.UpdateProgress updateProgress1;
+    protected global::System.Web.UI.UpdatePanel UpdatePanel1;
+    protected global::System.Web.UI.HtmlControls.HtmlInputHidden hfdecimalcount;
+    protected global::System.Web.UI.WebControls.Literal ltMedceneLink;
+    protected global::System.Web.UI.WebControls.DropDownList ddlHospital;
+    protected global::System.Web.UI.WebControls.DropDownList ddlDoctor;
+    protected global::System.Web.UI.WebControls.DropDownList ddlSupplier;
+    protected global::System.Web.UI.HtmlControls.HtmlInputButton btPtDetails;
+    protected global::System.Web.UI.HtmlControls.HtmlInputButton btbill;
+    protected global::System.Web.UI.HtmlControls.HtmlInputButton btAmount;
+    protected global::System.Web.UI.HtmlControls.HtmlInputButton btpayment;
+    protected global::System.Web.UI.HtmlControls.HtmlInputButton btdelretrn;
+    protected global::System.Web.UI.HtmlControls.HtmlInputButton btValid;
+    protected global::System.Web.UI.HtmlControls.HtmlInputButton btDaveMedRet;
+    protected global::System.Web.UI.HtmlControls.HtmlInputButton btClearGrid;
+    protected global::System.Web.UI.HtmlControls.HtmlInputButton btnDisplay;
+    protected global::System.Web.UI.HtmlControls.HtmlInputButton BtnAccept;
+    protected global::System.Web.UI.WebControls.Repeater rptMedicineDetails;
+    protected global::System.Web.UI.WebControls.Repeater rptSelectedBills;
+    protected global::System.Web.UI.HtmlControls.HtmlGenericControl divPatientBillSerach;
+    protected global::System.Web.UI.HtmlControls.HtmlInputText txtPatientNo;
+    protected global::System.Web.UI.HtmlControls.HtmlInputText txtPatientNme;
+    protected global::System.Web.UI.HtmlControls.HtmlInputText txtBillNos;
+    protected global::System.Web.UI.HtmlControls.HtmlInputText txtFrom;
+    protected global::System.Web.UI.HtmlControls.HtmlInputText txtTo;
+    protected global::System.Web.UI.WebControls.Button btPtBillSearch;
+    protected global::System.Web.UI.HtmlControls.HtmlInputButton btnPatientBill;
+    protected global::System.Web.UI.WebControls.Repeater rptPtBillSearch;
+    protected global::System.Web.UI.WebControls.Button btOK;
+    protected global::System.Web.UI.HtmlControls.HtmlInputButton btnMedDetails;
 }

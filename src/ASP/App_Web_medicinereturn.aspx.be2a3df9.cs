@@ -4,7 +4,7 @@ namespace ASP {
     using System.Web.Caching;
     using System.Web.Compilation;
     using System.Web.DynamicData;
-    using System.Web.HtmlControls;
+    using System.Web.UI.HtmlControls;
     using System.Web.Profile;
     using System.Web.Security;
     using System.Web.SessionState;
@@ -14,7 +14,77 @@ namespace ASP {
     using System.Web.UI.WebControls.WebParts;
     
     
-    public partial class pharmacy_medicinereturn_aspx : global::Pharmacy_MedicineReturn {
+    public partial class pharmacy_medicinereturn_aspx : global::Pharmacy_MedicineReturn, System.Web.SessionState.IRequiresSessionState {
+        
+        private static bool @__initialized;
+        
+        private static object @__stringResource;
+        
+        private static object @__fileDependencies;
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public pharmacy_medicinereturn_aspx() {
+            string[] dependencies;
+            ((global::System.Web.UI.Page)(this)).AppRelativeVirtualPath = "~/Pharmacy/MedicineReturn.aspx";
+            if ((global::ASP.pharmacy_medicinereturn_aspx.@__initialized == false)) {
+                global::ASP.pharmacy_medicinereturn_aspx.@__stringResource = this.ReadStringResource();
+                dependencies = new string[1];
+                dependencies[0] = "~/Pharmacy/MedicineReturn.aspx";
+                global::ASP.pharmacy_medicinereturn_aspx.@__fileDependencies = this.GetWrappedFileDependencies(dependencies);
+                global::ASP.pharmacy_medicinereturn_aspx.@__initialized = true;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.HtmlControls.HtmlTitle @__BuildControl__control2() {
+            System.Web.UI.HtmlControls.HtmlTitle @__ctrl;
+            @__ctrl = new System.Web.UI.HtmlControls.HtmlTitle();
+            System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("Medicine Return"));
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.HtmlControls.HtmlHead @__BuildControlHead1() {
+            System.Web.UI.HtmlControls.HtmlHead @__ctrl;
+            @__ctrl = new System.Web.UI.HtmlControls.HtmlHead("head");
+            this.Head1 = @__ctrl;
+            @__ctrl.ID = "Head1";
+            System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            @__parser.AddParsedSubObject(this.@__BuildControl__control2());
+            return @__ctrl;
+        }
+        
+        /// <summary>
+        /// EnablePageMethods lets the page's client script call its static WebMethods as page
+        /// methods.
+        /// </summary>
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.ScriptManager @__BuildControlScriptManager1() {
+            System.Web.UI.ScriptManager @__ctrl;
+            @__ctrl = new System.Web.UI.ScriptManager();
+            this.ScriptManager1 = @__ctrl;
+            @__ctrl.EnablePageMethods = true;
+            @__ctrl.ID = "ScriptManager1";
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void @__BuildControl__control5(System.Web.UI.Control @__ctrl) {
+            System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n            <div class=\"progress\">Please wait...</div>\r\n        "));
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.UpdateProgress @__BuildControlupdateProgress1() {
+            System.Web.UI.UpdateProgress @__ctrl;
+            @__ctrl = new System.Web.UI.UpdateProgress();
+            this.updateProgress1 = @__ctrl;
+            @__ctrl.ProgressTemplate = new System.Web.UI.CompiledTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.@__BuildControl__control5));
+            @__ctrl.ID = "updateProgress1";
+            @__ctrl.AssociatedUpdatePanelID = "UpdatePanel1";
+            return @__ctrl;
+        }
         
         /// <summary>
         /// Each builder method creates one AsyncPostBackTrigger bound to a control ID and an event
@@ -166,6 +236,57 @@ namespace ASP {
             @__ctrl.Add(((System.Web.UI.UpdatePanelTrigger)(@__ctrl_control183)));
         }
         
+        /// <summary>
+        /// The panel's content: the lists, the buttons that its triggers name, the bill-search
+        /// popup and the repeaters.
+        /// </summary>
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void @__BuildControl__control11(System.Web.UI.Control @__ctrl) {
+            System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            this.hfdecimalcount = this.NewHiddenField("hfdecimalcount", null);
+            this.hfdecimalcount.Value = "2";
+            @__parser.AddParsedSubObject(this.hfdecimalcount);
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n            <table style=\"width: 100%;\">\r\n                <tr>\r\n                    <td colspan=\"6\">"));
+            this.ltMedceneLink = new System.Web.UI.WebControls.Literal();
+            this.ltMedceneLink.ID = "ltMedceneLink";
+            this.ltMedceneLink.Text = "<a href=\"MedicineMaster.aspx\">Medicine Master</a>";
+            @__parser.AddParsedSubObject(this.ltMedceneLink);
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("</td>\r\n                </tr>\r\n                <tr>\r\n                    <td>Hospital</td>\r\n                    <td>"));
+            this.ddlHospital = this.NewDropDownList("ddlHospital");
+            @__parser.AddParsedSubObject(this.ddlHospital);
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("</td>\r\n                    <td>Doctor</td>\r\n                    <td>"));
+            this.ddlDoctor = this.NewDropDownList("ddlDoctor");
+            @__parser.AddParsedSubObject(this.ddlDoctor);
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("</td>\r\n                    <td>Supplier</td>\r\n                    <td>"));
+            this.ddlSupplier = this.NewDropDownList("ddlSupplier");
+            @__parser.AddParsedSubObject(this.ddlSupplier);
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("</td>\r\n                </tr>\r\n            </table>\r\n            <div style=\"margin: 5px 0;\">\r\n                "));
+            // HTML buttons raise ServerClick, the event the panel's triggers name. No server
+            // handler exists for them, so none is wired.
+            System.Web.UI.HtmlControls.HtmlInputButton[] buttons = new System.Web.UI.HtmlControls.HtmlInputButton[] {
+                    this.btPtDetails = this.NewHtmlButton("btPtDetails", "Patient Details"),
+                    this.btbill = this.NewHtmlButton("btbill", "Bill"),
+                    this.btAmount = this.NewHtmlButton("btAmount", "Amount"),
+                    this.btpayment = this.NewHtmlButton("btpayment", "Payment"),
+                    this.btdelretrn = this.NewHtmlButton("btdelretrn", "Delete"),
+                    this.btValid = this.NewHtmlButton("btValid", "Validate"),
+                    this.btDaveMedRet = this.NewHtmlButton("btDaveMedRet", "Save"),
+                    this.btClearGrid = this.NewHtmlButton("btClearGrid", "Clear"),
+                    this.btnDisplay = this.NewHtmlButton("btnDisplay", "Display"),
+                    this.BtnAccept = this.NewHtmlButton("BtnAccept", "Accept")};
+            foreach (System.Web.UI.HtmlControls.HtmlInputButton button in buttons) {
+                @__parser.AddParsedSubObject(button);
+                @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                "));
+            }
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n            </div>\r\n            "));
+            @__parser.AddParsedSubObject(this.@__BuildControldivPatientBillSerach());
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n            "));
+            @__parser.AddParsedSubObject(this.@__BuildControlrptMedicineDetails());
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n            <table id=\"tblSelectedBills\" style=\"width: 100%;\">"));
+            @__parser.AddParsedSubObject(this.@__BuildControlrptSelectedBills());
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n            </table>\r\n        "));
+        }
+        
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.UpdatePanel @__BuildControlUpdatePanel1() {
             System.Web.UI.UpdatePanel @__ctrl;
@@ -177,7 +298,9 @@ namespace ASP {
             // are created when the template is instantiated, not here.
             @__ctrl.ContentTemplate = new System.Web.UI.CompiledTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.@__BuildControl__control11));
             @__ctrl.ID = "UpdatePanel1";
-            ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("style", "width: 100%; height: 100%; box-sizing: border-box;");
+            // Mono's UpdatePanel has no attributes (it does not implement IAttributeAccessor), so
+            // the style is set only where the panel takes it.
+            (((object)(@__ctrl)) as System.Web.UI.IAttributeAccessor)?.SetAttribute("style", "width: 100%; height: 100%; box-sizing: border-box;");
             // Registers the button triggers so that those postbacks refresh only UpdatePanel1,
             // even though the buttons may sit outside the panel. A button missing from this list
             // causes a full page postback, which reloads the whole form.

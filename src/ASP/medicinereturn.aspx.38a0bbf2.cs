@@ -19,6 +19,17 @@ namespace ASP {
                         "RPC_SCHEME"}, null), System.Globalization.CultureInfo.CurrentCulture);
         }
         
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.HtmlControls.HtmlInputHidden __BuildControl__control67() {
+            System.Web.UI.HtmlControls.HtmlInputHidden @__ctrl;
+            @__ctrl = new System.Web.UI.HtmlControls.HtmlInputHidden();
+            @__ctrl.TemplateControl = this;
+            @__ctrl.Attributes.Add("type", "hidden");
+            @__ctrl.ID = "hfscheme";
+            @__ctrl.DataBinding += new System.EventHandler(this.__DataBinding__control67);
+            return @__ctrl;
+        }
+        
         /// <summary>
         /// The debugger steps over this method instead of stopping inside it.
         /// </summary>
@@ -451,6 +462,69 @@ namespace ASP {
             // RepeaterItem cast and column lookup rules as the others.
             @__ctrl.ID = "hfcessCR";
             @__ctrl.DataBinding += new System.EventHandler(this.__DataBinding__control88);
+            return @__ctrl;
+        }
+        
+        /// <summary>
+        /// Each row of the medicine lines carries its values in hidden fields, in this order.
+        /// </summary>
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void __BuildControl__control66(System.Web.UI.Control @__ctrl) {
+            System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            @__parser.AddParsedSubObject(this.__BuildControl__control67());
+            @__parser.AddParsedSubObject(this.__BuildControl__control68());
+            @__parser.AddParsedSubObject(this.__BuildControl__control69());
+            @__parser.AddParsedSubObject(this.__BuildControl__control70());
+            @__parser.AddParsedSubObject(this.__BuildControl__control71());
+            @__parser.AddParsedSubObject(this.__BuildControl__control72());
+            @__parser.AddParsedSubObject(this.__BuildControl__control73());
+            @__parser.AddParsedSubObject(this.__BuildControl__control74());
+            @__parser.AddParsedSubObject(this.__BuildControl__control75());
+            @__parser.AddParsedSubObject(this.__BuildControl__control76());
+            @__parser.AddParsedSubObject(this.__BuildControl__control77());
+            @__parser.AddParsedSubObject(this.__BuildControl__control78());
+            @__parser.AddParsedSubObject(this.__BuildControl__control79());
+            @__parser.AddParsedSubObject(this.__BuildControl__control80());
+            @__parser.AddParsedSubObject(this.__BuildControl__control81());
+            @__parser.AddParsedSubObject(this.__BuildControl__control82());
+            @__parser.AddParsedSubObject(this.__BuildControl__control83());
+            @__parser.AddParsedSubObject(this.__BuildControl__control84());
+            @__parser.AddParsedSubObject(this.__BuildControl__control85());
+            @__parser.AddParsedSubObject(this.__BuildControl__control86());
+            @__parser.AddParsedSubObject(this.__BuildControl__control87());
+            @__parser.AddParsedSubObject(this.__BuildControl__control88());
+            @__parser.AddParsedSubObject(this.__BuildControl__control89());
+            @__parser.AddParsedSubObject(this.__BuildControl__control90());
+            @__parser.AddParsedSubObject(this.__BuildControl__control91());
+            @__parser.AddParsedSubObject(this.__BuildControl__control92());
+            @__parser.AddParsedSubObject(this.__BuildControl__control93());
+            @__parser.AddParsedSubObject(this.__BuildControl__control94());
+            @__parser.AddParsedSubObject(this.__BuildControl__control95());
+            @__parser.AddParsedSubObject(this.__BuildControl__control96());
+            @__parser.AddParsedSubObject(this.__BuildControl__control97());
+            @__parser.AddParsedSubObject(this.__BuildControl__control98());
+            @__parser.AddParsedSubObject(this.__BuildControl__control99());
+            @__parser.AddParsedSubObject(this.__BuildControl__control100());
+            @__parser.AddParsedSubObject(this.__BuildControl__control101());
+            @__parser.AddParsedSubObject(this.__BuildControl__control102());
+            @__parser.AddParsedSubObject(this.__BuildControl__control103());
+            @__parser.AddParsedSubObject(this.__BuildControl__control104());
+            @__parser.AddParsedSubObject(this.__BuildControl__control105());
+            @__parser.AddParsedSubObject(this.__BuildControl__control106());
+            @__parser.AddParsedSubObject(this.__BuildControl__control107());
+            @__parser.AddParsedSubObject(this.__BuildControl__control108());
+            @__parser.AddParsedSubObject(this.__BuildControl__control109());
+            @__parser.AddParsedSubObject(this.__BuildControl__control110());
+            @__parser.AddParsedSubObject(this.__BuildControl__control111());
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.Repeater __BuildControlrptMedicineDetails() {
+            System.Web.UI.WebControls.Repeater @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.Repeater();
+            this.rptMedicineDetails = @__ctrl;
+            @__ctrl.ItemTemplate = new System.Web.UI.CompiledTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.__BuildControl__control66));
+            @__ctrl.ID = "rptMedicineDetails";
             return @__ctrl;
         }
     }

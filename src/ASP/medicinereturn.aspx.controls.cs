@@ -29,6 +29,33 @@ namespace ASP
             return hidden;
         }
 
+        private DropDownList NewDropDownList(string id)
+        {
+            DropDownList list = new DropDownList();
+            list.ApplyStyleSheetSkin(this);
+            list.ID = id;
+            return list;
+        }
+
+        private HtmlInputButton NewHtmlButton(string id, string text)
+        {
+            HtmlInputButton button = new HtmlInputButton();
+            button.ID = id;
+            button.Value = text;
+            ((IAttributeAccessor)button).SetAttribute("class", "NewButton");
+            return button;
+        }
+
+        private HtmlInputText NewTextInput(string id)
+        {
+            HtmlInputText input = new HtmlInputText();
+            input.TemplateControl = this;
+            ((IAttributeAccessor)input).SetAttribute("type", "text");
+            input.ID = id;
+            ((IAttributeAccessor)input).SetAttribute("class", "input_allocate4");
+            return input;
+        }
+
         private Button BuildBillSearchButton()
         {
             Button button = new Button();

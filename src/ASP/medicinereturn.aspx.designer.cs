@@ -146,93 +146,93 @@ namespace ASP {
             System.Web.UI.DataBoundLiteralControl @__ctrl1;
             System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(__ctrl));
             
-            @__ctrl1 = this.__BuildControl__control118();
+            @__ctrl1 = this.BuildRowNumberDateLiteral();
             @__parser.AddParsedSubObject(@__ctrl1);
             
             global::System.Web.UI.HtmlControls.HtmlInputHidden @__ctrl2;
-            @__ctrl2 = this.__BuildControl__control119();
+            @__ctrl2 = this.BuildBillDateHidden();
             @__parser.AddParsedSubObject(@__ctrl2);
             
             System.Web.UI.DataBoundLiteralControl @__ctrl3;
-            @__ctrl3 = this.__BuildControl__control120();
+            @__ctrl3 = this.BuildBillNoLiteral();
             @__parser.AddParsedSubObject(@__ctrl3);
             
             global::System.Web.UI.HtmlControls.HtmlInputHidden @__ctrl4;
-            @__ctrl4 = this.__BuildControl__control121();
+            @__ctrl4 = this.BuildBillNoHidden();
             @__parser.AddParsedSubObject(@__ctrl4);
             
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                        "));
             
             global::System.Web.UI.HtmlControls.HtmlInputHidden @__ctrl5;
-            @__ctrl5 = this.__BuildControl__control122();
+            @__ctrl5 = this.BuildChargeSlNoHidden();
             @__parser.AddParsedSubObject(@__ctrl5);
             
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                        "));
             
             global::System.Web.UI.HtmlControls.HtmlInputHidden @__ctrl6;
-            @__ctrl6 = this.__BuildControl__control123();
+            @__ctrl6 = this.BuildIpNoHidden();
             @__parser.AddParsedSubObject(@__ctrl6);
             
             System.Web.UI.DataBoundLiteralControl @__ctrl7;
-            @__ctrl7 = this.__BuildControl__control124();
+            @__ctrl7 = this.BuildCashCreditLiteral();
             @__parser.AddParsedSubObject(@__ctrl7);
             
             global::System.Web.UI.HtmlControls.HtmlInputHidden @__ctrl8;
-            @__ctrl8 = this.__BuildControl__control125();
+            @__ctrl8 = this.BuildCashCreditHidden();
             @__parser.AddParsedSubObject(@__ctrl8);
             
             System.Web.UI.DataBoundLiteralControl @__ctrl9;
-            @__ctrl9 = this.__BuildControl__control126();
+            @__ctrl9 = this.BuildMedicineNameLiteral();
             @__parser.AddParsedSubObject(@__ctrl9);
             
             global::System.Web.UI.HtmlControls.HtmlInputHidden @__ctrl10;
-            @__ctrl10 = this.__BuildControl__control127();
+            @__ctrl10 = this.BuildMedicineCodeHidden();
             @__parser.AddParsedSubObject(@__ctrl10);
             
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                        "));
             
             global::System.Web.UI.HtmlControls.HtmlInputHidden @__ctrl11;
-            @__ctrl11 = this.__BuildControl__control128();
+            @__ctrl11 = this.BuildMedicineNameHidden();
             @__parser.AddParsedSubObject(@__ctrl11);
             
             System.Web.UI.DataBoundLiteralControl @__ctrl12;
-            @__ctrl12 = this.__BuildControl__control129();
+            @__ctrl12 = this.BuildPatientNoLiteral();
             @__parser.AddParsedSubObject(@__ctrl12);
             
             global::System.Web.UI.HtmlControls.HtmlInputHidden @__ctrl13;
-            @__ctrl13 = this.__BuildControl__control130();
+            @__ctrl13 = this.BuildPatientNoHidden();
             @__parser.AddParsedSubObject(@__ctrl13);
             
             System.Web.UI.DataBoundLiteralControl @__ctrl14;
-            @__ctrl14 = this.__BuildControl__control131();
+            @__ctrl14 = this.BuildPatientNameLiteral();
             @__parser.AddParsedSubObject(@__ctrl14);
             
             global::System.Web.UI.HtmlControls.HtmlInputHidden @__ctrl15;
-            @__ctrl15 = this.__BuildControl__control132();
+            @__ctrl15 = this.BuildPatientNameHidden();
             @__parser.AddParsedSubObject(@__ctrl15);
             
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                        "));
             
             global::System.Web.UI.HtmlControls.HtmlInputHidden @__ctrl16;
-            @__ctrl16 = this.__BuildControl__control133();
+            @__ctrl16 = this.BuildSalutationCodeHidden();
             @__parser.AddParsedSubObject(@__ctrl16);
             
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                        "));
             
             global::System.Web.UI.HtmlControls.HtmlInputHidden @__ctrl17;
-            @__ctrl17 = this.__BuildControl__control134();
+            @__ctrl17 = this.BuildSalutationHidden();
             @__parser.AddParsedSubObject(@__ctrl17);
             
             System.Web.UI.DataBoundLiteralControl @__ctrl18;
-            @__ctrl18 = this.__BuildControl__control135();
+            @__ctrl18 = this.BuildDoctorNameLiteral();
             @__parser.AddParsedSubObject(@__ctrl18);
             
             global::System.Web.UI.HtmlControls.HtmlInputHidden @__ctrl19;
-            @__ctrl19 = this.__BuildControl__control136();
+            @__ctrl19 = this.BuildDoctorCodeHidden();
             @__parser.AddParsedSubObject(@__ctrl19);
             
             System.Web.UI.DataBoundLiteralControl @__ctrl20;
-            @__ctrl20 = this.__BuildControl__control137();
+            @__ctrl20 = this.BuildRightAlignedColumnLiteral();
             @__parser.AddParsedSubObject(@__ctrl20);
             
             global::System.Web.UI.HtmlControls.HtmlInputHidden @__ctrl21;
@@ -311,7 +311,7 @@ namespace ASP {
             global::System.Web.UI.WebControls.Repeater @__ctrl;
             @__ctrl = new global::System.Web.UI.WebControls.Repeater();
             this.rptPtBillSearch = @__ctrl;
-            @__ctrl.HeaderTemplate = new System.Web.UI.CompiledTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.__BuildControl__control115));
+            @__ctrl.HeaderTemplate = new System.Web.UI.CompiledTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.BuildBillHeaderTemplate));
             @__ctrl.ItemTemplate = new System.Web.UI.CompiledTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.__BuildControl__control117));
             @__ctrl.FooterTemplate = new System.Web.UI.CompiledTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.__BuildControl__control142));
             @__ctrl.ID = "rptPtBillSearch";
@@ -355,6 +355,31 @@ namespace ASP {
             @__ctrl.Value = "button";
             ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("style", "display: none;");
             return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCode()]
+        private global::System.Web.UI.HtmlControls.HtmlInputText __BuildControltxtPatientNo() {
+            return this.txtPatientNo = this.NewTextInput("txtPatientNo");
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCode()]
+        private global::System.Web.UI.HtmlControls.HtmlInputText __BuildControltxtPatientNme() {
+            return this.txtPatientNme = this.NewTextInput("txtPatientNme");
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCode()]
+        private global::System.Web.UI.HtmlControls.HtmlInputText __BuildControltxtBillNos() {
+            return this.txtBillNos = this.NewTextInput("txtBillNos");
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCode()]
+        private global::System.Web.UI.HtmlControls.HtmlInputText __BuildControltxtFrom() {
+            return this.txtFrom = this.NewTextInput("txtFrom");
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCode()]
+        private global::System.Web.UI.HtmlControls.HtmlInputText __BuildControltxtTo() {
+            return this.txtTo = this.NewTextInput("txtTo");
         }
         
         /// <summary>
@@ -406,13 +431,13 @@ namespace ASP {
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                            </td>\r\n                            <td>\r\n                                "));
             
             global::System.Web.UI.WebControls.Button @__ctrl6;
-            @__ctrl6 = this.__BuildControlbtPtBillSearch();
+            @__ctrl6 = this.BuildBillSearchButton();
             @__parser.AddParsedSubObject(@__ctrl6);
             
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                "));
             
             global::System.Web.UI.HtmlControls.HtmlInputButton @__ctrl7;
-            @__ctrl7 = this.__BuildControlbtnPatientBill();
+            @__ctrl7 = this.BuildPatientBillButton();
             @__parser.AddParsedSubObject(@__ctrl7);
             
             @__parser.AddParsedSubObject(this.CreateResourceBasedLiteralControl(88609, 325, true));
@@ -471,6 +496,47 @@ namespace ASP {
             @__parser.AddParsedSubObject(@__ctrl1);
             
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                            </th>\r\n                                        </tr>\r\n                                    </thead>\r\n                            "));
+        }
+        
+        /// <summary>
+        /// __BuildControl__control146 method.
+        /// </summary>
+        /// <remarks>
+        /// Auto-generated method.
+        /// </remarks>
+        [global::System.Diagnostics.DebuggerNonUserCode()]
+        private void __BuildControl__control146(System.Web.UI.Control __ctrl) {
+            System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(__ctrl));
+            
+            @__parser.AddParsedSubObject(this.__BuildControl__control147());
+            @__parser.AddParsedSubObject(this.__BuildControl__control148());
+            @__parser.AddParsedSubObject(this.__BuildControl__control149());
+            @__parser.AddParsedSubObject(this.__BuildControl__control150());
+            @__parser.AddParsedSubObject(this.__BuildControl__control151());
+            @__parser.AddParsedSubObject(this.__BuildControl__control152());
+            @__parser.AddParsedSubObject(this.__BuildControl__control153());
+            @__parser.AddParsedSubObject(this.__BuildControl__control154());
+            @__parser.AddParsedSubObject(this.__BuildControl__control155());
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                        </td>\r\n                                        <td style=\"width: 10%;\">\r\n                                            "));
+            @__parser.AddParsedSubObject(this.__BuildControl__control156());
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                        </td>\r\n                                    </tr>\r\n                                </body>\r\n                            "));
+        }
+        
+        /// <summary>
+        /// __BuildControlrptSelectedBills method.
+        /// </summary>
+        /// <remarks>
+        /// Auto-generated method.
+        /// </remarks>
+        [global::System.Diagnostics.DebuggerNonUserCode()]
+        private global::System.Web.UI.WebControls.Repeater __BuildControlrptSelectedBills() {
+            global::System.Web.UI.WebControls.Repeater @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.Repeater();
+            this.rptSelectedBills = @__ctrl;
+            @__ctrl.HeaderTemplate = new System.Web.UI.CompiledTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.__BuildControl__control144));
+            @__ctrl.ItemTemplate = new System.Web.UI.CompiledTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.__BuildControl__control146));
+            @__ctrl.ID = "rptSelectedBills";
+            return @__ctrl;
         }
         
         /// <summary>

@@ -243,7 +243,7 @@ namespace ASP {
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void @__BuildControl__control11(System.Web.UI.Control @__ctrl) {
             System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
-            this.hfdecimalcount = this.NewHiddenField("hfdecimalcount", null);
+            this.hfdecimalcount = this.CreateHiddenField("hfdecimalcount");
             this.hfdecimalcount.Value = "2";
             @__parser.AddParsedSubObject(this.hfdecimalcount);
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n            <table style=\"width: 100%;\">\r\n                <tr>\r\n                    <td colspan=\"6\">"));

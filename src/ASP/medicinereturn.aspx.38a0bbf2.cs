@@ -21,13 +21,7 @@ namespace ASP {
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.HtmlControls.HtmlInputHidden __BuildControl__control67() {
-            System.Web.UI.HtmlControls.HtmlInputHidden @__ctrl;
-            @__ctrl = new System.Web.UI.HtmlControls.HtmlInputHidden();
-            @__ctrl.TemplateControl = this;
-            @__ctrl.Attributes.Add("type", "hidden");
-            @__ctrl.ID = "hfscheme";
-            @__ctrl.DataBinding += new System.EventHandler(this.__DataBinding__control67);
-            return @__ctrl;
+            return this.CreateBoundHiddenField("hfscheme", this.__DataBinding__control67);
         }
         
         /// <summary>

@@ -132,13 +132,13 @@ public partial class Pharmacy_MedicineReturn : System.Web.UI.Page
 
                 if (i == 0)
                 {
-                    Billno = "'" + mode.Substring(i, 11).TrimEnd().Replace("'", "''") + "'";
+                    Billno = "'" + mode.Substring(i, Math.Min(11, mode.Length - i)).TrimEnd().Replace("'", "''") + "'";
                     cacr = Billno + cacr;
                 }
                 else
                 {
 
-                    Billno = ",'" + mode.Substring(i, 11).TrimEnd().Replace("'", "''") + "'";
+                    Billno = ",'" + mode.Substring(i, Math.Min(11, mode.Length - i)).TrimEnd().Replace("'", "''") + "'";
                     cacr = cacr + Billno;
                 }
 
@@ -159,13 +159,13 @@ public partial class Pharmacy_MedicineReturn : System.Web.UI.Page
 
                 if (i == 0)
                 {
-                    Billno = "'" + mode.Substring(i, 11).TrimEnd().Replace("'", "''") + "'";
+                    Billno = "'" + mode.Substring(i, Math.Min(11, mode.Length - i)).TrimEnd().Replace("'", "''") + "'";
                     cacr = Billno + cacr;
                 }
                 else
                 {
 
-                    Billno = ",'" + mode.Substring(i, 11).TrimEnd().Replace("'", "''") + "'";
+                    Billno = ",'" + mode.Substring(i, Math.Min(11, mode.Length - i)).TrimEnd().Replace("'", "''") + "'";
                     cacr = cacr + Billno;
                 }
 

@@ -102,12 +102,15 @@ public class MedicineReturnPageTests
         Assert.Equal(new[] { "Alpha Medicals", "Apex Pharma" }, Column(suppliers, "phs_name"));
     }
 
+    // The last bill number may come without its padding.
     [Theory]
-    [InlineData("1")]
-    [InlineData("0")]
-    public async Task GetBillSelectedDetailsSplitsBillNumbersEvery11CharactersAndTrimsThePadding(string flag)
+    [InlineData("1", "SR26004    ")]
+    [InlineData("0", "SR26004    ")]
+    [InlineData("1", "SR26004")]
+    [InlineData("0", "SR26004")]
+    public async Task GetBillSelectedDetailsSplitsBillNumbersEvery11CharactersAndTrimsThePadding(string flag, string lastBill)
     {
-        var lines = await Call(await SignedIn("pharm1"), "GETBILLSELECTEDDETAILS", new { prefix = "SR260000001" + "SR26004    " + "," + flag + ",," });
+        var lines = await Call(await SignedIn("pharm1"), "GETBILLSELECTEDDETAILS", new { prefix = "SR260000001" + lastBill + "," + flag + ",," });
         Assert.Equal(new[] { "101", "102", "103" }, Column(lines, "BMC_SLNO"));
         Assert.Equal(new[] { "SB260000001", "SB260000001", "SB260000002" }, Column(lines, "BM_NO"));
     }

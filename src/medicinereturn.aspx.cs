@@ -189,7 +189,6 @@ public partial class Pharmacy_MedicineReturn : System.Web.UI.Page
         parms.Add(new DIMSBAL.BAL.SqlParam("@str", @pre + "%"));
         return new DIMSBAL.BAL().BusinessProceduresSA(patsql, parms);
     }
-    public static ArrayList  arrReturn = new ArrayList();
 
     [System.Web.Services.WebMethod(EnableSession = true)]
     public static ArrayList ReturnMedicine(string mrnno, string mrndate, string totalprice, string totaltax, string totalamount, string hospitalname, string supplier, string dropstore, string doccodename, string doccode)
@@ -213,7 +212,7 @@ public partial class Pharmacy_MedicineReturn : System.Web.UI.Page
             var parms = new List<MySqlParameter>();
             parms.Add(new MySqlParameter("@BaseData", data));
 
-            arrReturn = new WebBAL().BeginExecuteNonQuerySP_PIVOTNEW(patpharmacy_sales_return, parms, myConnection, myTrans);
+            ArrayList arrReturn = new WebBAL().BeginExecuteNonQuerySP_PIVOTNEW(patpharmacy_sales_return, parms, myConnection, myTrans);
             myTrans.Commit();
 
             astrSlno = arrReturn[0].ToString();

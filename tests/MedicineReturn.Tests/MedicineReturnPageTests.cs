@@ -141,6 +141,15 @@ public class MedicineReturnPageTests
     }
 
     [Fact]
+    public async Task ReturnMedicineAnswersEachOfSeveralUsersSavingAtOnceWithTheirOwnReturn()
+    {
+        var mrnnos = Enumerable.Range(0, 10).Select(_ => "MRN" + Guid.NewGuid().ToString("N").Substring(0, 12)).ToArray();
+        var saved = await Task.WhenAll(mrnnos.Select(async mrnno =>
+            (await Call(await SignedIn("pharm1"), "ReturnMedicine", Return(mrnno, "2026-12-13"))).EnumerateArray().Single().GetProperty("mrn_no").GetString()));
+        Assert.Equal(mrnnos, saved);
+    }
+
+    [Fact]
     public async Task ReturnMedicineRollsBackAndSavesNothingWhenItsProcedureFails()
     {
         var serial = Sql("SELECT sl_last FROM pharmacy_serial");

@@ -216,9 +216,6 @@ public partial class Pharmacy_MedicineReturn : System.Web.UI.Page
             myTrans.Commit();
 
             astrSlno = arrReturn[0].ToString();
-
-            var JAVAscript = "<script type='text/JAVAscript'> window.open('https://hms.example:4432/reports/rptMedicineSalesReturn.aspx','Med Return','toolbar=no,left=0,top=0,width=2000,height=768,location=no,statusbar=yes,menubar=yes ,scrollbars=1, resizable = yes'); <" + "/script>";
-            HttpContext.Current.Response.Write(JAVAscript);
         }
         catch (MySqlException sqlex)
         {

@@ -29,13 +29,13 @@ public class MedicineReturnPageTests
     static Task<HttpResponseMessage> Post(HttpClient client, string method, object args) =>
         client.PostAsync(Page + "/" + method, new StringContent(JsonSerializer.Serialize(args), Encoding.UTF8, "application/json"));
 
-    // A page method's answer, {"d": ...}; ReturnMedicine writes its report script before it.
+    // A page method's answer, {"d": ...}.
     static async Task<JsonElement> Call(HttpClient client, string method, object args)
     {
         var answer = await Post(client, method, args);
         var body = await answer.Content.ReadAsStringAsync();
         Assert.True(answer.IsSuccessStatusCode, body);
-        return JsonDocument.Parse(body.Substring(body.IndexOf("{\"d\":", StringComparison.Ordinal))).RootElement.GetProperty("d");
+        return JsonDocument.Parse(body).RootElement.GetProperty("d");
     }
 
     static string[] Column(JsonElement rows, string name) =>

@@ -144,7 +144,7 @@ namespace ASP {
         [global::System.Diagnostics.DebuggerNonUserCode()]
         private void __BuildControl__control117(System.Web.UI.Control __ctrl) {
             System.Web.UI.DataBoundLiteralControl @__ctrl1;
-            System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(__ctrl));
+            System.Web.UI.IParserAccessor @__parser = __ctrl;
             
             @__ctrl1 = this.BuildRowNumberDateLiteral();
             @__parser.AddParsedSubObject(@__ctrl1);
@@ -289,7 +289,7 @@ namespace ASP {
         /// </remarks>
         [global::System.Diagnostics.DebuggerNonUserCode()]
         private void __BuildControl__control142(System.Web.UI.Control __ctrl) {
-            System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(__ctrl));
+            System.Web.UI.IParserAccessor @__parser = __ctrl;
             
             @__parser.AddParsedSubObject(this.CreateResourceBasedLiteralControl(84731, 1018, true));
             
@@ -396,7 +396,7 @@ namespace ASP {
             @__ctrl.TemplateControl = this;
             @__ctrl.ID = "divPatientBillSerach";
             ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("class", "POPWindowAdmission");
-            System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            System.Web.UI.IParserAccessor @__parser = @__ctrl;
             
             @__parser.AddParsedSubObject(this.CreateResourceBasedLiteralControl(86171, 1245, true));
             
@@ -487,7 +487,7 @@ namespace ASP {
         /// </remarks>
         [global::System.Diagnostics.DebuggerNonUserCode()]
         private void __BuildControl__control144(System.Web.UI.Control __ctrl) {
-            System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(__ctrl));
+            System.Web.UI.IParserAccessor @__parser = __ctrl;
             
             @__parser.AddParsedSubObject(this.CreateResourceBasedLiteralControl(88934, 1069, true));
             
@@ -506,7 +506,7 @@ namespace ASP {
         /// </remarks>
         [global::System.Diagnostics.DebuggerNonUserCode()]
         private void __BuildControl__control146(System.Web.UI.Control __ctrl) {
-            System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(__ctrl));
+            System.Web.UI.IParserAccessor @__parser = __ctrl;
             
             @__parser.AddParsedSubObject(this.__BuildControl__control147());
             @__parser.AddParsedSubObject(this.__BuildControl__control148());

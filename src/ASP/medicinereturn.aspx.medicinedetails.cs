@@ -464,7 +464,7 @@ namespace ASP {
         /// </summary>
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void __BuildControl__control66(System.Web.UI.Control @__ctrl) {
-            System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            System.Web.UI.IParserAccessor @__parser = @__ctrl;
             @__parser.AddParsedSubObject(this.__BuildControl__control67());
             @__parser.AddParsedSubObject(this.__BuildControl__control68());
             @__parser.AddParsedSubObject(this.__BuildControl__control69());

@@ -23,13 +23,10 @@ namespace ASP {
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public pharmacy_medicinereturn_aspx() {
-            string[] dependencies;
-            ((global::System.Web.UI.Page)(this)).AppRelativeVirtualPath = "~/Pharmacy/MedicineReturn.aspx";
+            this.AppRelativeVirtualPath = "~/Pharmacy/MedicineReturn.aspx";
             if ((global::ASP.pharmacy_medicinereturn_aspx.@__initialized == false)) {
                 global::ASP.pharmacy_medicinereturn_aspx.@__stringResource = this.ReadStringResource();
-                dependencies = new string[1];
-                dependencies[0] = "~/Pharmacy/MedicineReturn.aspx";
-                global::ASP.pharmacy_medicinereturn_aspx.@__fileDependencies = this.GetWrappedFileDependencies(dependencies);
+                global::ASP.pharmacy_medicinereturn_aspx.@__fileDependencies = this.GetWrappedFileDependencies(new string[] { "~/Pharmacy/MedicineReturn.aspx" });
                 global::ASP.pharmacy_medicinereturn_aspx.@__initialized = true;
             }
         }
@@ -38,7 +35,7 @@ namespace ASP {
         private System.Web.UI.HtmlControls.HtmlTitle @__BuildControl__control2() {
             System.Web.UI.HtmlControls.HtmlTitle @__ctrl;
             @__ctrl = new System.Web.UI.HtmlControls.HtmlTitle();
-            System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            System.Web.UI.IParserAccessor @__parser = @__ctrl;
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("Medicine Return"));
             return @__ctrl;
         }
@@ -49,7 +46,7 @@ namespace ASP {
             @__ctrl = new System.Web.UI.HtmlControls.HtmlHead("head");
             this.Head1 = @__ctrl;
             @__ctrl.ID = "Head1";
-            System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            System.Web.UI.IParserAccessor @__parser = @__ctrl;
             @__parser.AddParsedSubObject(this.@__BuildControl__control2());
             return @__ctrl;
         }
@@ -70,7 +67,7 @@ namespace ASP {
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void @__BuildControl__control5(System.Web.UI.Control @__ctrl) {
-            System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            System.Web.UI.IParserAccessor @__parser = @__ctrl;
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n            <div class=\"progress\">Please wait...</div>\r\n        "));
         }
         
@@ -209,30 +206,18 @@ namespace ASP {
         /// </summary>
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void @__BuildControl__control171(System.Web.UI.UpdatePanelTriggerCollection @__ctrl) {
-            System.Web.UI.AsyncPostBackTrigger @__ctrl_control172 = this.@__BuildControl__control172();
-            @__ctrl.Add(((System.Web.UI.UpdatePanelTrigger)(@__ctrl_control172)));
-            System.Web.UI.AsyncPostBackTrigger @__ctrl_control173 = this.@__BuildControl__control173();
-            @__ctrl.Add(((System.Web.UI.UpdatePanelTrigger)(@__ctrl_control173)));
-            System.Web.UI.AsyncPostBackTrigger @__ctrl_control174 = this.@__BuildControl__control174();
-            @__ctrl.Add(((System.Web.UI.UpdatePanelTrigger)(@__ctrl_control174)));
-            System.Web.UI.AsyncPostBackTrigger @__ctrl_control175 = this.@__BuildControl__control175();
-            @__ctrl.Add(((System.Web.UI.UpdatePanelTrigger)(@__ctrl_control175)));
-            System.Web.UI.AsyncPostBackTrigger @__ctrl_control176 = this.@__BuildControl__control176();
-            @__ctrl.Add(((System.Web.UI.UpdatePanelTrigger)(@__ctrl_control176)));
-            System.Web.UI.AsyncPostBackTrigger @__ctrl_control177 = this.@__BuildControl__control177();
-            @__ctrl.Add(((System.Web.UI.UpdatePanelTrigger)(@__ctrl_control177)));
-            System.Web.UI.AsyncPostBackTrigger @__ctrl_control178 = this.@__BuildControl__control178();
-            @__ctrl.Add(((System.Web.UI.UpdatePanelTrigger)(@__ctrl_control178)));
-            System.Web.UI.AsyncPostBackTrigger @__ctrl_control179 = this.@__BuildControl__control179();
-            @__ctrl.Add(((System.Web.UI.UpdatePanelTrigger)(@__ctrl_control179)));
-            System.Web.UI.AsyncPostBackTrigger @__ctrl_control180 = this.@__BuildControl__control180();
-            @__ctrl.Add(((System.Web.UI.UpdatePanelTrigger)(@__ctrl_control180)));
-            System.Web.UI.AsyncPostBackTrigger @__ctrl_control181 = this.@__BuildControl__control181();
-            @__ctrl.Add(((System.Web.UI.UpdatePanelTrigger)(@__ctrl_control181)));
-            System.Web.UI.AsyncPostBackTrigger @__ctrl_control182 = this.@__BuildControl__control182();
-            @__ctrl.Add(((System.Web.UI.UpdatePanelTrigger)(@__ctrl_control182)));
-            System.Web.UI.AsyncPostBackTrigger @__ctrl_control183 = this.@__BuildControl__control183();
-            @__ctrl.Add(((System.Web.UI.UpdatePanelTrigger)(@__ctrl_control183)));
+            @__ctrl.Add(this.@__BuildControl__control172());
+            @__ctrl.Add(this.@__BuildControl__control173());
+            @__ctrl.Add(this.@__BuildControl__control174());
+            @__ctrl.Add(this.@__BuildControl__control175());
+            @__ctrl.Add(this.@__BuildControl__control176());
+            @__ctrl.Add(this.@__BuildControl__control177());
+            @__ctrl.Add(this.@__BuildControl__control178());
+            @__ctrl.Add(this.@__BuildControl__control179());
+            @__ctrl.Add(this.@__BuildControl__control180());
+            @__ctrl.Add(this.@__BuildControl__control181());
+            @__ctrl.Add(this.@__BuildControl__control182());
+            @__ctrl.Add(this.@__BuildControl__control183());
         }
         
         /// <summary>
@@ -241,7 +226,7 @@ namespace ASP {
         /// </summary>
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void @__BuildControl__control11(System.Web.UI.Control @__ctrl) {
-            System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            System.Web.UI.IParserAccessor @__parser = @__ctrl;
             this.hfdecimalcount = this.CreateHiddenField("hfdecimalcount");
             this.hfdecimalcount.Value = "2";
             @__parser.AddParsedSubObject(this.hfdecimalcount);
@@ -299,7 +284,7 @@ namespace ASP {
             @__ctrl.ID = "UpdatePanel1";
             // Mono's UpdatePanel has no attributes (it does not implement IAttributeAccessor), so
             // the style is set only where the panel takes it.
-            (((object)(@__ctrl)) as System.Web.UI.IAttributeAccessor)?.SetAttribute("style", "width: 100%; height: 100%; box-sizing: border-box;");
+            (@__ctrl as System.Web.UI.IAttributeAccessor)?.SetAttribute("style", "width: 100%; height: 100%; box-sizing: border-box;");
             // Registers the button triggers so that those postbacks refresh only UpdatePanel1,
             // even though the buttons may sit outside the panel. A button missing from this list
             // causes a full page postback, which reloads the whole form.
@@ -314,31 +299,25 @@ namespace ASP {
             // The form is stored in the form1 field so the base class can reach it.
             this.form1 = @__ctrl;
             @__ctrl.ID = "form1";
-            System.Web.UI.ScriptManager @__ctrl1;
-            System.Web.UI.UpdateProgress @__ctrl2;
-            System.Web.UI.UpdatePanel @__ctrl3;
             // Children are added through the parser accessor in markup order. That order becomes
             // the render order, so ScriptManager1 comes before the UpdateProgress and UpdatePanel
             // that depend on it.
-            System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            System.Web.UI.IParserAccessor @__parser = @__ctrl;
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n    "));
             // The ScriptManager must be in the form ahead of any UpdatePanel. Otherwise the panel
             // throws during initialization, because it needs a ScriptManager on the page.
-            @__ctrl1 = this.@__BuildControlScriptManager1();
-            @__parser.AddParsedSubObject(@__ctrl1);
+            @__parser.AddParsedSubObject(this.@__BuildControlScriptManager1());
             // SummaryDiv has a fixed height of 536px plus a 31px top margin. Content taller than
             // this is not enlarged by the div.
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n    <div id=\"SummaryDiv\" style=\"width: 100%; height: 536px; margin-top: 31px; pa" +
                         "dding: 2px;\r\n        box-sizing: border-box; border: 1px solid lightgray;\">\r" +
                         "\n        "));
-            @__ctrl2 = this.@__BuildControlupdateProgress1();
-            @__parser.AddParsedSubObject(@__ctrl2);
+            @__parser.AddParsedSubObject(this.@__BuildControlupdateProgress1());
             // The static markup between the progress indicator and the panel comes from the string
             // resource at this offset and length. The offsets only match the resource pointer set
             // in FrameworkInitialize, so that pointer must be set before the tree is built.
             @__parser.AddParsedSubObject(this.CreateResourceBasedLiteralControl(100063, 266, true));
-            @__ctrl3 = this.@__BuildControlUpdatePanel1();
-            @__parser.AddParsedSubObject(@__ctrl3);
+            @__parser.AddParsedSubObject(this.@__BuildControlUpdatePanel1());
             @__parser.AddParsedSubObject(this.CreateResourceBasedLiteralControl(100329, 459, true));
             return @__ctrl;
         }
@@ -348,19 +327,15 @@ namespace ASP {
             // Culture is set before any control is created, so parsing and formatting of amounts
             // and dates during the build use the culture chosen for the request.
             this.InitializeCulture();
-            System.Web.UI.HtmlControls.HtmlHead @__ctrl1;
-            System.Web.UI.HtmlControls.HtmlForm @__ctrl2;
-            System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            System.Web.UI.IParserAccessor @__parser = @__ctrl;
             // This is the page prologue written before the head. The XHTML Transitional doctype
             // sets the browser rendering mode that the page layout relies on.
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n\r\n<!DOCTYPE html PUBLIC \"-//W3C//DTD XHTML 1.0 Transitional//EN\" \"http:/" +
                         "/www.w3.org/TR/xhtml1/DTD/xhtml1-transitional.dtd\">\r\n<html xmlns=\"http://ww" +
                         "w.w3.org/1999/xhtml\">\r\n"));
-            @__ctrl1 = this.@__BuildControlHead1();
-            @__parser.AddParsedSubObject(@__ctrl1);
+            @__parser.AddParsedSubObject(this.@__BuildControlHead1());
             @__parser.AddParsedSubObject(this.CreateResourceBasedLiteralControl(100788, 496, true));
-            @__ctrl2 = this.@__BuildControlform1();
-            @__parser.AddParsedSubObject(@__ctrl2);
+            @__parser.AddParsedSubObject(this.@__BuildControlform1());
             // The closing body tag is emitted after the form. The opening tag and the remaining
             // markup come from the resource literal added before the form.
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n</body>\r\n"));

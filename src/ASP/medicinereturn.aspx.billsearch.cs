@@ -143,119 +143,71 @@ namespace ASP {
         /// </remarks>
         [global::System.Diagnostics.DebuggerNonUserCode()]
         private void __BuildControl__control117(System.Web.UI.Control __ctrl) {
-            System.Web.UI.DataBoundLiteralControl @__ctrl1;
             System.Web.UI.IParserAccessor @__parser = __ctrl;
             
-            @__ctrl1 = this.BuildRowNumberDateLiteral();
-            @__parser.AddParsedSubObject(@__ctrl1);
+            @__parser.AddParsedSubObject(this.BuildRowNumberDateLiteral());
             
-            global::System.Web.UI.HtmlControls.HtmlInputHidden @__ctrl2;
-            @__ctrl2 = this.BuildBillDateHidden();
-            @__parser.AddParsedSubObject(@__ctrl2);
+            @__parser.AddParsedSubObject(this.BuildBillDateHidden());
             
-            System.Web.UI.DataBoundLiteralControl @__ctrl3;
-            @__ctrl3 = this.BuildBillNoLiteral();
-            @__parser.AddParsedSubObject(@__ctrl3);
+            @__parser.AddParsedSubObject(this.BuildBillNoLiteral());
             
-            global::System.Web.UI.HtmlControls.HtmlInputHidden @__ctrl4;
-            @__ctrl4 = this.BuildBillNoHidden();
-            @__parser.AddParsedSubObject(@__ctrl4);
+            @__parser.AddParsedSubObject(this.BuildBillNoHidden());
             
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                        "));
             
-            global::System.Web.UI.HtmlControls.HtmlInputHidden @__ctrl5;
-            @__ctrl5 = this.BuildChargeSlNoHidden();
-            @__parser.AddParsedSubObject(@__ctrl5);
+            @__parser.AddParsedSubObject(this.BuildChargeSlNoHidden());
             
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                        "));
             
-            global::System.Web.UI.HtmlControls.HtmlInputHidden @__ctrl6;
-            @__ctrl6 = this.BuildIpNoHidden();
-            @__parser.AddParsedSubObject(@__ctrl6);
+            @__parser.AddParsedSubObject(this.BuildIpNoHidden());
             
-            System.Web.UI.DataBoundLiteralControl @__ctrl7;
-            @__ctrl7 = this.BuildCashCreditLiteral();
-            @__parser.AddParsedSubObject(@__ctrl7);
+            @__parser.AddParsedSubObject(this.BuildCashCreditLiteral());
             
-            global::System.Web.UI.HtmlControls.HtmlInputHidden @__ctrl8;
-            @__ctrl8 = this.BuildCashCreditHidden();
-            @__parser.AddParsedSubObject(@__ctrl8);
+            @__parser.AddParsedSubObject(this.BuildCashCreditHidden());
             
-            System.Web.UI.DataBoundLiteralControl @__ctrl9;
-            @__ctrl9 = this.BuildMedicineNameLiteral();
-            @__parser.AddParsedSubObject(@__ctrl9);
+            @__parser.AddParsedSubObject(this.BuildMedicineNameLiteral());
             
-            global::System.Web.UI.HtmlControls.HtmlInputHidden @__ctrl10;
-            @__ctrl10 = this.BuildMedicineCodeHidden();
-            @__parser.AddParsedSubObject(@__ctrl10);
+            @__parser.AddParsedSubObject(this.BuildMedicineCodeHidden());
             
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                        "));
             
-            global::System.Web.UI.HtmlControls.HtmlInputHidden @__ctrl11;
-            @__ctrl11 = this.BuildMedicineNameHidden();
-            @__parser.AddParsedSubObject(@__ctrl11);
+            @__parser.AddParsedSubObject(this.BuildMedicineNameHidden());
             
-            System.Web.UI.DataBoundLiteralControl @__ctrl12;
-            @__ctrl12 = this.BuildPatientNoLiteral();
-            @__parser.AddParsedSubObject(@__ctrl12);
+            @__parser.AddParsedSubObject(this.BuildPatientNoLiteral());
             
-            global::System.Web.UI.HtmlControls.HtmlInputHidden @__ctrl13;
-            @__ctrl13 = this.BuildPatientNoHidden();
-            @__parser.AddParsedSubObject(@__ctrl13);
+            @__parser.AddParsedSubObject(this.BuildPatientNoHidden());
             
-            System.Web.UI.DataBoundLiteralControl @__ctrl14;
-            @__ctrl14 = this.BuildPatientNameLiteral();
-            @__parser.AddParsedSubObject(@__ctrl14);
+            @__parser.AddParsedSubObject(this.BuildPatientNameLiteral());
             
-            global::System.Web.UI.HtmlControls.HtmlInputHidden @__ctrl15;
-            @__ctrl15 = this.BuildPatientNameHidden();
-            @__parser.AddParsedSubObject(@__ctrl15);
+            @__parser.AddParsedSubObject(this.BuildPatientNameHidden());
             
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                        "));
             
-            global::System.Web.UI.HtmlControls.HtmlInputHidden @__ctrl16;
-            @__ctrl16 = this.BuildSalutationCodeHidden();
-            @__parser.AddParsedSubObject(@__ctrl16);
+            @__parser.AddParsedSubObject(this.BuildSalutationCodeHidden());
             
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                        "));
             
-            global::System.Web.UI.HtmlControls.HtmlInputHidden @__ctrl17;
-            @__ctrl17 = this.BuildSalutationHidden();
-            @__parser.AddParsedSubObject(@__ctrl17);
+            @__parser.AddParsedSubObject(this.BuildSalutationHidden());
             
-            System.Web.UI.DataBoundLiteralControl @__ctrl18;
-            @__ctrl18 = this.BuildDoctorNameLiteral();
-            @__parser.AddParsedSubObject(@__ctrl18);
+            @__parser.AddParsedSubObject(this.BuildDoctorNameLiteral());
             
-            global::System.Web.UI.HtmlControls.HtmlInputHidden @__ctrl19;
-            @__ctrl19 = this.BuildDoctorCodeHidden();
-            @__parser.AddParsedSubObject(@__ctrl19);
+            @__parser.AddParsedSubObject(this.BuildDoctorCodeHidden());
             
-            System.Web.UI.DataBoundLiteralControl @__ctrl20;
-            @__ctrl20 = this.BuildRightAlignedColumnLiteral();
-            @__parser.AddParsedSubObject(@__ctrl20);
+            @__parser.AddParsedSubObject(this.BuildRightAlignedColumnLiteral());
             
-            global::System.Web.UI.HtmlControls.HtmlInputHidden @__ctrl21;
-            @__ctrl21 = this.__BuildControl__control138();
-            @__parser.AddParsedSubObject(@__ctrl21);
+            @__parser.AddParsedSubObject(this.__BuildControl__control138());
             
             @__parser.AddParsedSubObject(this.CreateResourceBasedLiteralControl(84450, 281, true));
             
-            global::System.Web.UI.HtmlControls.HtmlInputCheckBox @__ctrl22;
-            @__ctrl22 = this.__BuildControl__control139();
-            @__parser.AddParsedSubObject(@__ctrl22);
+            @__parser.AddParsedSubObject(this.__BuildControl__control139());
             
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                        "));
 
-            global::System.Web.UI.HtmlControls.HtmlInputHidden @__ctrl23;
-            @__ctrl23 = this.__BuildControl__control140();
-            @__parser.AddParsedSubObject(@__ctrl23);
+            @__parser.AddParsedSubObject(this.__BuildControl__control140());
             
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                    </td>\r\n                                    <td width=\"10%\" style=\"text-align: center;\">\r\n                                        "));
 
-            global::System.Web.UI.HtmlControls.HtmlInputCheckBox @__ctrl24;
-            @__ctrl24 = this.__BuildControl__control141();
-            @__parser.AddParsedSubObject(@__ctrl24);
+            @__parser.AddParsedSubObject(this.__BuildControl__control141());
             
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                    </td>\r\n                                </tr>\r\n                                \r\n                            "));
         }
@@ -293,9 +245,7 @@ namespace ASP {
             
             @__parser.AddParsedSubObject(this.CreateResourceBasedLiteralControl(84731, 1018, true));
             
-            global::System.Web.UI.HtmlControls.HtmlInputText @__ctrl1;
-            @__ctrl1 = this.__BuildControl__control143();
-            @__parser.AddParsedSubObject(@__ctrl1);
+            @__parser.AddParsedSubObject(this.__BuildControl__control143());
             
             @__parser.AddParsedSubObject(this.CreateResourceBasedLiteralControl(85749, 422, true));
         }
@@ -400,63 +350,43 @@ namespace ASP {
             
             @__parser.AddParsedSubObject(this.CreateResourceBasedLiteralControl(86171, 1245, true));
             
-            global::System.Web.UI.HtmlControls.HtmlInputText @__ctrl1;
-            @__ctrl1 = this.__BuildControltxtPatientNo();
-            @__parser.AddParsedSubObject(@__ctrl1);
+            @__parser.AddParsedSubObject(this.__BuildControltxtPatientNo());
             
             @__parser.AddParsedSubObject(this.CreateResourceBasedLiteralControl(87416, 311, true));
             
-            global::System.Web.UI.HtmlControls.HtmlInputText @__ctrl2;
-            @__ctrl2 = this.__BuildControltxtPatientNme();
-            @__parser.AddParsedSubObject(@__ctrl2);
+            @__parser.AddParsedSubObject(this.__BuildControltxtPatientNme());
             
             @__parser.AddParsedSubObject(this.CreateResourceBasedLiteralControl(87727, 281, true));
             
-            global::System.Web.UI.HtmlControls.HtmlInputText @__ctrl3;
-            @__ctrl3 = this.__BuildControltxtBillNos();
-            @__parser.AddParsedSubObject(@__ctrl3);
+            @__parser.AddParsedSubObject(this.__BuildControltxtBillNos());
             
             @__parser.AddParsedSubObject(this.CreateResourceBasedLiteralControl(88008, 303, true));
             
-            global::System.Web.UI.HtmlControls.HtmlInputText @__ctrl4;
-            @__ctrl4 = this.__BuildControltxtFrom();
-            @__parser.AddParsedSubObject(@__ctrl4);
+            @__parser.AddParsedSubObject(this.__BuildControltxtFrom());
             
             @__parser.AddParsedSubObject(this.CreateResourceBasedLiteralControl(88311, 298, true));
             
-            global::System.Web.UI.HtmlControls.HtmlInputText @__ctrl5;
-            @__ctrl5 = this.__BuildControltxtTo();
-            @__parser.AddParsedSubObject(@__ctrl5);
+            @__parser.AddParsedSubObject(this.__BuildControltxtTo());
             
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                            </td>\r\n                            <td>\r\n                                "));
             
-            global::System.Web.UI.WebControls.Button @__ctrl6;
-            @__ctrl6 = this.BuildBillSearchButton();
-            @__parser.AddParsedSubObject(@__ctrl6);
+            @__parser.AddParsedSubObject(this.BuildBillSearchButton());
             
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                "));
             
-            global::System.Web.UI.HtmlControls.HtmlInputButton @__ctrl7;
-            @__ctrl7 = this.BuildPatientBillButton();
-            @__parser.AddParsedSubObject(@__ctrl7);
+            @__parser.AddParsedSubObject(this.BuildPatientBillButton());
             
             @__parser.AddParsedSubObject(this.CreateResourceBasedLiteralControl(88609, 325, true));
             
-            global::System.Web.UI.WebControls.Repeater @__ctrl8;
-            @__ctrl8 = this.__BuildControlrptPtBillSearch();
-            @__parser.AddParsedSubObject(@__ctrl8);
+            @__parser.AddParsedSubObject(this.__BuildControlrptPtBillSearch());
             
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                    </div>\r\n                    <div style=\"width: 100%; box-sizing: border-box; background-color: #f1f1f1;\">\r\n                        "));
             
-            global::System.Web.UI.WebControls.Button @__ctrl9;
-            @__ctrl9 = this.__BuildControlbtOK();
-            @__parser.AddParsedSubObject(@__ctrl9);
+            @__parser.AddParsedSubObject(this.__BuildControlbtOK());
             
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                        "));
             
-            global::System.Web.UI.HtmlControls.HtmlInputButton @__ctrl10;
-            @__ctrl10 = this.__BuildControlbtnMedDetails();
-            @__parser.AddParsedSubObject(@__ctrl10);
+            @__parser.AddParsedSubObject(this.__BuildControlbtnMedDetails());
             
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                    </div>\r\n                "));
             return @__ctrl;
@@ -491,9 +421,7 @@ namespace ASP {
             
             @__parser.AddParsedSubObject(this.CreateResourceBasedLiteralControl(88934, 1069, true));
             
-            global::System.Web.UI.HtmlControls.HtmlInputCheckBox @__ctrl1;
-            @__ctrl1 = this.__BuildControl__control145();
-            @__parser.AddParsedSubObject(@__ctrl1);
+            @__parser.AddParsedSubObject(this.__BuildControl__control145());
             
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                            </th>\r\n                                        </tr>\r\n                                    </thead>\r\n                            "));
         }

@@ -19,16 +19,6 @@ namespace ASP
             return Convert.ToString(value, CultureInfo.CurrentCulture);
         }
 
-        private HtmlInputHidden NewHiddenField(string id, EventHandler binding)
-        {
-            HtmlInputHidden hidden = new HtmlInputHidden();
-            hidden.TemplateControl = this;
-            ((IAttributeAccessor)hidden).SetAttribute("type", "hidden");
-            hidden.ID = id;
-            hidden.DataBinding += binding;
-            return hidden;
-        }
-
         private DropDownList NewDropDownList(string id)
         {
             DropDownList list = new DropDownList();
@@ -120,7 +110,7 @@ namespace ASP
 
         private HtmlInputHidden BuildBillDateHidden()
         {
-            return NewHiddenField("Hidbilldate", BindBillDateHidden);
+            return CreateBoundHiddenField("Hidbilldate", BindBillDateHidden);
         }
 
         public void BindBillDateHidden(object sender, EventArgs e)
@@ -148,7 +138,7 @@ namespace ASP
 
         private HtmlInputHidden BuildBillNoHidden()
         {
-            return NewHiddenField("hfbillno", BindBillNoHidden);
+            return CreateBoundHiddenField("hfbillno", BindBillNoHidden);
         }
 
         public void BindBillNoHidden(object sender, EventArgs e)
@@ -159,7 +149,7 @@ namespace ASP
 
         private HtmlInputHidden BuildChargeSlNoHidden()
         {
-            return NewHiddenField("hfbmcslno", BindChargeSlNoHidden);
+            return CreateBoundHiddenField("hfbmcslno", BindChargeSlNoHidden);
         }
 
         public void BindChargeSlNoHidden(object sender, EventArgs e)
@@ -170,7 +160,7 @@ namespace ASP
 
         private HtmlInputHidden BuildIpNoHidden()
         {
-            return NewHiddenField("hdnIPNo", BindIpNoHidden);
+            return CreateBoundHiddenField("hdnIPNo", BindIpNoHidden);
         }
 
         public void BindIpNoHidden(object sender, EventArgs e)
@@ -198,7 +188,7 @@ namespace ASP
 
         private HtmlInputHidden BuildCashCreditHidden()
         {
-            return NewHiddenField("hidcacr", BindCashCreditHidden);
+            return CreateBoundHiddenField("hidcacr", BindCashCreditHidden);
         }
 
         public void BindCashCreditHidden(object sender, EventArgs e)
@@ -228,7 +218,7 @@ namespace ASP
 
         private HtmlInputHidden BuildMedicineCodeHidden()
         {
-            return NewHiddenField("hidphcode", BindMedicineCodeHidden);
+            return CreateBoundHiddenField("hidphcode", BindMedicineCodeHidden);
         }
 
         public void BindMedicineCodeHidden(object sender, EventArgs e)
@@ -239,7 +229,7 @@ namespace ASP
 
         private HtmlInputHidden BuildMedicineNameHidden()
         {
-            return NewHiddenField("hidphname", BindMedicineNameHidden);
+            return CreateBoundHiddenField("hidphname", BindMedicineNameHidden);
         }
 
         public void BindMedicineNameHidden(object sender, EventArgs e)
@@ -267,7 +257,7 @@ namespace ASP
 
         private HtmlInputHidden BuildPatientNoHidden()
         {
-            return NewHiddenField("hidpt_no", BindPatientNoHidden);
+            return CreateBoundHiddenField("hidpt_no", BindPatientNoHidden);
         }
 
         public void BindPatientNoHidden(object sender, EventArgs e)
@@ -299,7 +289,7 @@ namespace ASP
 
         private HtmlInputHidden BuildPatientNameHidden()
         {
-            return NewHiddenField("hidptname", BindPatientNameHidden);
+            return CreateBoundHiddenField("hidptname", BindPatientNameHidden);
         }
 
         public void BindPatientNameHidden(object sender, EventArgs e)
@@ -310,7 +300,7 @@ namespace ASP
 
         private HtmlInputHidden BuildSalutationCodeHidden()
         {
-            return NewHiddenField("hidsacode", BindSalutationCodeHidden);
+            return CreateBoundHiddenField("hidsacode", BindSalutationCodeHidden);
         }
 
         public void BindSalutationCodeHidden(object sender, EventArgs e)
@@ -321,7 +311,7 @@ namespace ASP
 
         private HtmlInputHidden BuildSalutationHidden()
         {
-            return NewHiddenField("hidsalutation", BindSalutationHidden);
+            return CreateBoundHiddenField("hidsalutation", BindSalutationHidden);
         }
 
         public void BindSalutationHidden(object sender, EventArgs e)
@@ -351,7 +341,7 @@ namespace ASP
 
         private HtmlInputHidden BuildDoctorCodeHidden()
         {
-            return NewHiddenField("hfdocode", BindDoctorCodeHidden);
+            return CreateBoundHiddenField("hfdocode", BindDoctorCodeHidden);
         }
 
         public void BindDoctorCodeHidden(object sender, EventArgs e)

@@ -110,68 +110,68 @@ public partial class Pharmacy_MedicineReturn : System.Web.UI.Page
     public static List<object> GETBILLSELECTEDDETAILS(string prefix)
     {
         var arr = prefix.Split(',');
-        var mode = arr[0];
+        var billNos = arr[0];
         string activeflage = arr[1];
         string FROMDATE = arr[2];
         string todate = arr[3];
         string patsql;
         string Billno;
-        string cacr = "";
+        string billNoList = "";
 
         patsql = "";
         if (activeflage == "1")
         {
 
-            for (var i = 0; i < mode.Length; i = i + 11)
+            for (var i = 0; i < billNos.Length; i = i + 11)
             {
 
-                if (mode == "" || activeflage == "")
+                if (billNos == "" || activeflage == "")
                 {
                     continue;
                 }
 
                 if (i == 0)
                 {
-                    Billno = "'" + mode.Substring(i, Math.Min(11, mode.Length - i)).TrimEnd().Replace("'", "''") + "'";
-                    cacr = Billno + cacr;
+                    Billno = "'" + billNos.Substring(i, Math.Min(11, billNos.Length - i)).TrimEnd().Replace("'", "''") + "'";
+                    billNoList = Billno + billNoList;
                 }
                 else
                 {
 
-                    Billno = ",'" + mode.Substring(i, Math.Min(11, mode.Length - i)).TrimEnd().Replace("'", "''") + "'";
-                    cacr = cacr + Billno;
+                    Billno = ",'" + billNos.Substring(i, Math.Min(11, billNos.Length - i)).TrimEnd().Replace("'", "''") + "'";
+                    billNoList = billNoList + Billno;
                 }
 
             }
 
-            patsql = "SELECT distinct [BM_NO] as [BM_NO],open_ip_no,[BMD_DATE],PT_NO,[BMC_SLNO],phm_code,PHM_MNAME FROM bl_medicine_sales_return_charge_details A,pharmacy_medicine_mast D,bl_medicine_sales_return M WHERE bmr_no in (" + cacr + ") AND M.bmr_act_slno=bmc_slno AND D.PHM_CODE=A.phc_code AND bmr_Active=1  order by [BMD_DATE],[BM_NO],phm_code ;";
+            patsql = "SELECT distinct [BM_NO] as [BM_NO],open_ip_no,[BMD_DATE],PT_NO,[BMC_SLNO],phm_code,PHM_MNAME FROM bl_medicine_sales_return_charge_details A,pharmacy_medicine_mast D,bl_medicine_sales_return M WHERE bmr_no in (" + billNoList + ") AND M.bmr_act_slno=bmc_slno AND D.PHM_CODE=A.phc_code AND bmr_Active=1  order by [BMD_DATE],[BM_NO],phm_code ;";
         }
         else
         {
 
-            for (var i = 0; i < mode.Length; i = i + 11)
+            for (var i = 0; i < billNos.Length; i = i + 11)
             {
 
-                if (mode == "" || activeflage == "")
+                if (billNos == "" || activeflage == "")
                 {
                     continue;
                 }
 
                 if (i == 0)
                 {
-                    Billno = "'" + mode.Substring(i, Math.Min(11, mode.Length - i)).TrimEnd().Replace("'", "''") + "'";
-                    cacr = Billno + cacr;
+                    Billno = "'" + billNos.Substring(i, Math.Min(11, billNos.Length - i)).TrimEnd().Replace("'", "''") + "'";
+                    billNoList = Billno + billNoList;
                 }
                 else
                 {
 
-                    Billno = ",'" + mode.Substring(i, Math.Min(11, mode.Length - i)).TrimEnd().Replace("'", "''") + "'";
-                    cacr = cacr + Billno;
+                    Billno = ",'" + billNos.Substring(i, Math.Min(11, billNos.Length - i)).TrimEnd().Replace("'", "''") + "'";
+                    billNoList = billNoList + Billno;
                 }
 
             }
 
-            patsql = "SELECT distinct [BM_NO] as [BM_NO],open_ip_no,[BMD_DATE],PT_NO,[BMC_SLNO],phm_code,PHM_MNAME FROM bl_medicine_sales_return_charge_details A,pharmacy_medicine_mast D,bl_medicine_sales_return M WHERE bmr_no in (" + cacr + ") AND M.bmr_act_slno=bmc_slno AND D.PHM_CODE=A.phc_code AND bmr_Active=1 ORDER BY [BMD_DATE],[BM_NO],phm_code";
+            patsql = "SELECT distinct [BM_NO] as [BM_NO],open_ip_no,[BMD_DATE],PT_NO,[BMC_SLNO],phm_code,PHM_MNAME FROM bl_medicine_sales_return_charge_details A,pharmacy_medicine_mast D,bl_medicine_sales_return M WHERE bmr_no in (" + billNoList + ") AND M.bmr_act_slno=bmc_slno AND D.PHM_CODE=A.phc_code AND bmr_Active=1 ORDER BY [BMD_DATE],[BM_NO],phm_code";
         }
 
         return new DIMSBAL.BAL().BusinessProceduresSA(patsql);

@@ -283,8 +283,9 @@ namespace ASP {
             @__ctrl.ContentTemplate = new System.Web.UI.CompiledTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.@__BuildControl__control11));
             @__ctrl.ID = "UpdatePanel1";
             // Mono's UpdatePanel has no attributes (it does not implement IAttributeAccessor), so
-            // the style is set only where the panel takes it.
-            (@__ctrl as System.Web.UI.IAttributeAccessor)?.SetAttribute("style", "width: 100%; height: 100%; box-sizing: border-box;");
+            // the style is set only where the panel takes it. The cast to object keeps that check
+            // for run time, since .NET's UpdatePanel, which the build sees, implements the interface.
+            (((object)(@__ctrl)) as System.Web.UI.IAttributeAccessor)?.SetAttribute("style", "width: 100%; height: 100%; box-sizing: border-box;");
             // Registers the button triggers so that those postbacks refresh only UpdatePanel1,
             // even though the buttons may sit outside the panel. A button missing from this list
             // causes a full page postback, which reloads the whole form.
